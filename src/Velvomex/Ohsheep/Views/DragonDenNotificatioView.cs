@@ -1,7 +1,7 @@
 using Velvomex.Ohsheep.Game;
 using Velvomex.Ohsheep.MapObject;
 using Velvomex.Ohsheep.Notification;
-using Velvomex.Ohsheep.Tween;
+using Velvomex.Ohsheep.Localization;
 using UnityEngine;
 using UnityEngine.UI;
 

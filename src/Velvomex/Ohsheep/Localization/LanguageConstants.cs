@@ -1,0 +1,12 @@
+namespace Velvomex.Ohsheep.Localization
+{
+	public enum LanguageConstants
+	{
+		DragonNotificationViewTille,
+		DragonNotificationViewDesc,
+		DragonNotificationViewBtnText,
+		PermitNotificationViewTille,
+		PermitNotificationViewDesc,
+		PermitNotificationViewBtnText
+	}
+}

@@ -1,0 +1,7 @@
+namespace Velvomex.Ohsheep.Mission
+{
+	public class MissionData
+	{
+		public int Id;
+	}
+}

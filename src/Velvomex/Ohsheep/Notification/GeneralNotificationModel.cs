@@ -1,0 +1,6 @@
+namespace Velvomex.Ohsheep.Notification
+{
+	public class GeneralNotificationModel
+	{
+	}
+}

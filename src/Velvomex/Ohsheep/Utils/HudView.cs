@@ -1,0 +1,4 @@
+namespace Velvomex.Ohsheep.Utils
+{
+	public enum HudView { None, PermitShopView }
+}

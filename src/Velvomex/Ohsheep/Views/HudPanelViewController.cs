@@ -1,0 +1,7 @@
+namespace Velvomex.Ohsheep.Views
+{
+	public class HudPanelViewController
+	{
+		public TabViewController tabViewController = new TabViewController();
+	}
+}
