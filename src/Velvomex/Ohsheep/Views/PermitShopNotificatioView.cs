@@ -9,10 +9,10 @@ namespace Velvomex.Ohsheep.Views
 {
 	public class PermitShopNotificatioView : BaseView
 	{
-		public UnityEngine.UI.Text bodyText;
-		public UnityEngine.UI.Text btnText;
-		public UnityEngine.UI.Text titleText;
-		public UnityEngine.UI.Image icon;
+		public Text bodyText;
+		public Text btnText;
+		public Text titleText;
+		public Image icon;
 		GeneralNotificationModel nModel;
 		
 		public override void OnOpen (object viewObject)
